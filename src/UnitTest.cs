@@ -219,4 +219,29 @@ namespace UnitTest
             Assert.AreEqual(-1, r);
         }
     }
+
+    [TestClass]
+    public class TestCheck
+    {
+        Form1 F = new QAApp.Form1();
+
+        string Check(string day, string month, string year)
+        {
+            F.Controls["txtDay"].Text = day;
+            F.Controls["txtMonth"].Text = month;
+            F.Controls["txtYear"].Text = year;
+            ((System.Windows.Forms.Button)F.Controls["btnCheck"]).PerformClick();
+            return F.Controls["lblResult"].Text;
+        }
+
+        [TestMethod]
+        public void UTCID01()
+        {
+            F.Show();
+            Assert.AreEqual("29/2/2000 is a valid date.", Check("29", "2", "2000"));
+            Assert.AreEqual("29/2/1985 is not a valid date.", Check("29", "2", "1985"));
+            Assert.AreEqual("Day is not a valid number.", Check("", "2", "2000"));
+            F.Close();
+        }
+    }
 }
