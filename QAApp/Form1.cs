@@ -27,7 +27,7 @@ namespace QAApp
 
         public bool IsValidDate(short year, byte month, byte day)
         {
-            return month >= 1 && month <= 12 && day >= 1 && day <= DaysInMonth(year, month);
+            return day >= 1 && day <= DaysInMonth(year, month);
         }
 
         private void btnCheck_Click(object sender, EventArgs e)
